@@ -22,11 +22,13 @@ namespace BrasaRen
             var stream = assembly.GetManifestResourceStream("BrasaRen.resources.briletia2019.cer");
             byte[] rawData = new byte[stream.Length];
             stream.Read(rawData, 0, rawData.Length);
+            stream.Dispose();
             rootCert = new X509Certificate2(rawData);
 
             var stream2 = assembly.GetManifestResourceStream("BrasaRen.resources.briletia2023.cer");
             byte[] rawData2 = new byte[stream2.Length];
             stream2.Read(rawData2, 0, rawData2.Length);
+            stream2.Dispose();
             rootCert2 = new X509Certificate2(rawData2);
 
             // Runs after InitializeComponent so that every row has its status before the form is
@@ -102,10 +104,12 @@ namespace BrasaRen
         {
             try
             {
-                var RootStore = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-                RootStore.Open(OpenFlags.ReadWrite);
-                RootStore.Add(rootCert);
-                RootStore.Close();
+                using (var RootStore = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+                {
+                    RootStore.Open(OpenFlags.ReadWrite);
+                    RootStore.Add(rootCert);
+                    RootStore.Close();
+                }
             }
             catch
             {
@@ -124,10 +128,12 @@ namespace BrasaRen
         {
             try
             {
-                var RootStore = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-                RootStore.Open(OpenFlags.ReadWrite);
-                RootStore.Add(rootCert2);
-                RootStore.Close();
+                using (var RootStore = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+                {
+                    RootStore.Open(OpenFlags.ReadWrite);
+                    RootStore.Add(rootCert2);
+                    RootStore.Close();
+                }
             }
             catch
             {
@@ -143,12 +149,14 @@ namespace BrasaRen
         {
             try
             {
-                var RootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
-                // Opening the machine Root store for writing throws CryptographicException without
-                // elevation, which is reported as a need for administrator rights.
-                RootStore.Open(OpenFlags.ReadWrite);
-                RootStore.Add(rootCert2);
-                RootStore.Close();
+                using (var RootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine))
+                {
+                    // Opening the machine Root store for writing throws CryptographicException without
+                    // elevation, which is reported as a need for administrator rights.
+                    RootStore.Open(OpenFlags.ReadWrite);
+                    RootStore.Add(rootCert2);
+                    RootStore.Close();
+                }
                 check_certs();
             }
             catch (System.Security.Cryptography.CryptographicException)
@@ -169,10 +177,12 @@ namespace BrasaRen
         {
             try
             {
-                var RootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
-                RootStore.Open(OpenFlags.ReadWrite);
-                RootStore.Add(rootCert);
-                RootStore.Close();
+                using (var RootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine))
+                {
+                    RootStore.Open(OpenFlags.ReadWrite);
+                    RootStore.Add(rootCert);
+                    RootStore.Close();
+                }
                 check_certs();
             }
             catch (System.Security.Cryptography.CryptographicException)
