@@ -46,7 +46,7 @@ namespace BrasaRen
         /// Updates one row: a check mark when found, a cross and the install button when missing,
         /// or a question mark when the store can't be read.
         /// </summary>
-        private void check_brasaren(Label lbl, Label lbl2, Button btn, X509Certificate2 cert, X509Store store)
+        private void check_brasaren(Label lblCheck, Label lblStatus, Button btn, X509Certificate2 cert, X509Store store)
         {
             try
             {
@@ -57,28 +57,28 @@ namespace BrasaRen
                 store.Close();
                 if (col.Count > 0)
                 {
-                    lbl.Visible = true;
-                    lbl.Text = "✓";
-                    lbl.ForeColor = Color.Green;
-                    lbl2.Text = "Telepítve";
+                    lblCheck.Visible = true;
+                    lblCheck.Text = "✓";
+                    lblCheck.ForeColor = Color.Green;
+                    lblStatus.Text = "Telepítve";
                     btn.Visible = false;
                 }
                 else
                 {
-                    lbl.Visible = true;
-                    lbl.Text = "X";
-                    lbl.ForeColor = Color.Red;
-                    lbl2.Text = "Hiányzik";
+                    lblCheck.Visible = true;
+                    lblCheck.Text = "X";
+                    lblCheck.ForeColor = Color.Red;
+                    lblStatus.Text = "Hiányzik";
                     btn.Visible = true;
                 }
             }
             catch
             {
-                lbl.Visible = true;
-                lbl.Text = "?";
-                lbl.ForeColor = Color.Red;
+                lblCheck.Visible = true;
+                lblCheck.Text = "?";
+                lblCheck.ForeColor = Color.Red;
                 MessageBox.Show("Hiba történt a tanúsítvány lekérdezésekor");
-                lbl2.Text = "Ismeretlen állapot";
+                lblStatus.Text = "Ismeretlen állapot";
                 btn.Visible = false;
             }
         }
